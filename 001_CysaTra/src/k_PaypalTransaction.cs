@@ -81,8 +81,10 @@ public class k_PaypalTransaction
     {
         PayPalAPIAASoapBinding k_PayPalService = new PayPalAPIAASoapBinding();
         // The live flag must agree with the redirect host chosen in GetTokenAndRedirect, or the
-        // token will not be known on the page the guest lands on.
-        k_PayPalService.Url = k_Config.Instance.UsePayPalLive ? "https://api-3t.paypal.com/2.0/" : "https://api-aa.sandbox.paypal.com/2.0/";
+        // token will not be known on the page the guest lands on. The setting
+        // "com.paypal.www.PayPalSvc", where given, wins.
+        if (System.Configuration.ConfigurationManager.AppSettings["com.paypal.www.PayPalSvc"] == null)
+            k_PayPalService.Url = k_Config.Instance.UsePayPalLive ? "https://api-3t.paypal.com/2.0/" : "https://api-aa.sandbox.paypal.com/2.0/";
 
         k_PayPalService.RequesterCredentials = new CustomSecurityHeaderType();
         k_PayPalService.RequesterCredentials.Credentials = new UserIdPasswordType();

@@ -1,4 +1,5 @@
 namespace com.paypal.sandbox.www {
+    using com.paypal.www;
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;

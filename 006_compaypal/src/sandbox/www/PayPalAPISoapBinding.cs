@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace com.paypal.sandbox.www {
+    using com.paypal.www;
     using System;
     using System.Web.Services;
     using System.Diagnostics;

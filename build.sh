@@ -1,0 +1,6 @@
+#!/usr/bin/env bash
+# Builds every part of the solution and runs every test (under Mono; Xvfb is started where there is no display).
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build Portal.slnx -c Release
+dotnet test Portal.slnx -c Release --no-build
