@@ -13,6 +13,7 @@ namespace InstallerSettings
     /// the shared description and creates the start-menu shortcuts.
     /// </summary>
     [XmlRoot(ElementName = "InstallerSettingsFile")]
+    [XmlInclude(typeof(k_InstallerSettingsMSIFile))]
     public abstract class k_InstallerSettingsFile
     {
         /// <summary>
