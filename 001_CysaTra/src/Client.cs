@@ -35,13 +35,13 @@ public class Client
     private string ms_OldValue = "";
 
     /// <summary>
-    /// The local database record is keyed by the hash of the address byte array, not by the address
-    /// itself.
+    /// The local database record is keyed by the address's hash, the key under which Global keeps
+    /// the client.
     /// </summary>
     public Client(IPAddress ak_Ip, string as_Code)
     {
         mk_Ip = ak_Ip;
-        mk_Database = new k_Database(ak_Ip.GetAddressBytes().GetHashCode());
+        mk_Database = new k_Database(ak_Ip.GetHashCode());
         ms_Code = as_Code;
         md_Credit = 0;
     }
