@@ -47,7 +47,7 @@ for f in "$ROOT"/003_part/src/*.aspx.cs; do
         *) cp "$f" "$SITE/" ;;
     esac
 done
-cp "$ROOT"/001_CysaTra/bin/Release/*.dll "$SITE/bin/"
+cp "$ROOT"/001_CysaTra/bin/Release/*.dll "$ROOT"/002_part/bin/Release/FreeSites.dll "$SITE/bin/"
 echo '<configuration><dllmap dll="e_sqlite3" target="libsqlite3.so.0"/></configuration>' > "$SITE/bin/System.Data.SQLite.dll.config"
 cp "$ROOT/node_modules/jquery/dist/jquery.min.js" "$ROOT/node_modules/jquery-ui/dist/jquery-ui.min.js" \
    "$ROOT/node_modules/jquery-ui/dist/themes/base/jquery-ui.min.css" "$SITE/Scripts/"

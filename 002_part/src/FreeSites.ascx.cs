@@ -1,9 +1,6 @@
 #region USING DIRECTIVES
 
 using System;
-using FreeTrainSimulator.Common;
-using FreeTrainSimulator.Common.Info;
-using FreeTrainSimulator.Web;
 
 using System.Linq;
 
@@ -45,9 +42,9 @@ public class FreeSites : UserControl
     }
 
     // *********************************************************************************************
-    protected ASP.global_asax ApplicationInstance
+    protected Global ApplicationInstance
     {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
+        get { return (Global)Context.ApplicationInstance; }
     }
     #endregion
 

@@ -1,5 +1,6 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPages/LorsatroMasterPage.master" AutoEventWireup="true" CodeFile="Login.aspx.cs" Inherits="_Login" %>
 <%@ Register TagPrefix="cysa" Namespace="CysaTra" Assembly="CysaTra" %>
+<%@ Register TagPrefix="uc" TagName="FreeSites" Src="~/FreeSites.ascx" %>
 <asp:Content ContentPlaceHolderID="MainContent" runat="server">
     <div id="LoginContainer" runat="server" class="LoginContainer">
         <asp:Image ID="LogoImg" runat="server" />
@@ -13,6 +14,7 @@
 <asp:Content ContentPlaceHolderID="MiddleContent" runat="server">
     <div id="MiddleContent" runat="server" class="FreeSites">
         <asp:Label ID="FreeSitesLbl" runat="server" />
+        <uc:FreeSites ID="FreeSitesCtl" runat="server" />
     </div>
     <div id="ErrorDiv" runat="server"><span id="ErrorLbl" runat="server"></span></div>
     <div id="TermsAndConditionsBoxDiv" class="TermsBox" style="display: none;">

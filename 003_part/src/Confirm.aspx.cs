@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
-using LorsatroHost;
 using CysaTra;
 
 public partial class Confirm : System.Web.UI.Page
@@ -24,7 +23,7 @@ public partial class Confirm : System.Web.UI.Page
 		ConfirmBtn.Click += new EventHandler(this.ConfirmBtn_Click);
 
 		k_PaypalTransaction paypalTransaction = HttpContext.Current.Session["PayPalTransaction"] as k_PaypalTransaction;
-		if (paypalTransaction == null || paypalTransaction.Status != k_PaypalTransaction.r_Status.K_OK)
+		if (paypalTransaction == null || paypalTransaction.Status != k_PaypalTransaction.r_Status.Redirected)
 		{
 			Response.Redirect("Login.aspx");
 			return;
@@ -46,7 +45,7 @@ public partial class Confirm : System.Web.UI.Page
             ip = System.Net.IPAddress.Parse(clientIp);
 
         if (paypalTransaction != null && client != null && ip != null)
-            if (paypalTransaction.Status == k_PaypalTransaction.r_Status.K_OK && paypalTransaction.Validate() && paypalTransaction.DoCheckout())
+            if (paypalTransaction.Status == k_PaypalTransaction.r_Status.Redirected && paypalTransaction.Validate() && paypalTransaction.DoCheckout())
             {
                 //Adding credit to the code
                 Global.SiteCafeServer.AddAmountToCode(paypalTransaction.Code, paypalTransaction.Amount);
