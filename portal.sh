@@ -94,11 +94,12 @@ CONF
 nginx -c "$OUT/nginx.conf"
 
 # The first request compiles the site; wait until the login page answers.
+HOST=$LISTEN; [ "$HOST" = 0.0.0.0 ] && HOST=127.0.0.1
 for i in $(seq 1 120); do
-    if curl -sf -o /dev/null -m 60 "http://127.0.0.1:$PORT/Success.aspx"; then break; fi
+    if curl -sf -o /dev/null -m 60 "http://$HOST:$PORT/Success.aspx"; then break; fi
     sleep 1
 done
-echo "Portal: http://127.0.0.1:$PORT/Login.aspx (stop with: bash portal.sh --stop --out $OUT)"
+echo "Portal: http://$HOST:$PORT/Login.aspx (stop with: bash portal.sh --stop --out $OUT)"
 if [ $DETACH = 0 ]; then
     trap stop EXIT INT TERM
     wait

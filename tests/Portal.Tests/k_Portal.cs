@@ -68,7 +68,7 @@ namespace Portal.Tests
             }
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Run("--stop --out " + ms_Out + "/run");
         }
