@@ -19,10 +19,11 @@ namespace WizardHost
         private readonly Dictionary<string, string> mk_SavedValues = new Dictionary<string, string>();
         private readonly List<Type> mk_PageOrder = new List<Type>();
         private readonly Dictionary<Type, IWizardPage> mk_Pages = new Dictionary<Type, IWizardPage>();
-        private readonly Panel mk_PagePnl = new Panel { Left = 0, Top = 0, Width = 500, Height = 320 };
-        private readonly Button mk_PrevBtn = new Button { Text = "< Previous", Left = 230, Top = 330, Width = 85 };
-        private readonly Button mk_NextBtn = new Button { Text = "Next >", Left = 320, Top = 330, Width = 85 };
-        private readonly Button mk_CancelBtn = new Button { Text = "Cancel", Left = 410, Top = 330, Width = 85 };
+        private readonly Label mk_CaptionLbl = new Label { Left = 12, Top = 8, Width = 480, Height = 24, Font = new System.Drawing.Font(Control.DefaultFont, System.Drawing.FontStyle.Bold) };
+        private readonly Panel mk_PagePnl = new Panel { Left = 0, Top = 36, Width = 500, Height = 320 };
+        private readonly Button mk_PrevBtn = new Button { Text = "< Previous", Left = 230, Top = 366, Width = 85 };
+        private readonly Button mk_NextBtn = new Button { Text = "Next >", Left = 320, Top = 366, Width = 85 };
+        private readonly Button mk_CancelBtn = new Button { Text = "Cancel", Left = 410, Top = 366, Width = 85 };
         private IWizardPage mk_Current;
 
         public k_WizardForm(string as_SettingsFile)
@@ -37,8 +38,8 @@ namespace WizardHost
                     mk_PageOrder.Add(lk_Assembly.GetType(lr_Type.ms_TypeName, true));
             }
 
-            ClientSize = new System.Drawing.Size(500, 365);
-            Controls.AddRange(new Control[] { mk_PagePnl, mk_PrevBtn, mk_NextBtn, mk_CancelBtn });
+            ClientSize = new System.Drawing.Size(500, 400);
+            Controls.AddRange(new Control[] { mk_CaptionLbl, mk_PagePnl, mk_PrevBtn, mk_NextBtn, mk_CancelBtn });
             mk_NextBtn.Click += (s, e) => { if (mk_Current.VerifyPage() && mk_Current.SaveData() && mk_Current.NextClicked()) GoToNextPage(); };
             mk_PrevBtn.Click += (s, e) => { if (mk_Current.PrevClicked()) GoToPreviousPage(); };
             mk_CancelBtn.Click += (s, e) => { if (mk_Current.CancelClicked()) Close(); };
@@ -91,7 +92,7 @@ namespace WizardHost
             mk_PagePnl.Controls.Clear();
             mk_PagePnl.Controls.Add((Control)lk_Page);
             mk_Current = lk_Page;
-            Text = lk_Page.Caption;
+            Text = mk_CaptionLbl.Text = lk_Page.Caption;
             lk_Page.LoadPage();
         }
 
