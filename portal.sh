@@ -3,18 +3,20 @@
 # code files, 001's assembly with 006 and the stand-ins in bin/), and runs nginx in front of
 # fastcgi-mono-server4, with the PayPal stand-in beside it.
 #   bash portal.sh [--port 8080] [--listen 127.0.0.1] [--data FILE] [--paypal-port 8099] [--gateway IP]
-#                  [--out DIR] [--no-build] [--detach]
+#                  [--config FILE] [--out DIR] [--no-build] [--detach]
 #   bash portal.sh --stop [--out DIR]
 # The login page is then at http://127.0.0.1:PORT/Login.aspx. --data names the access server
-# stand-in's data file (default: the sample 003_part/site/App_Data/SiteCafe.xml).
+# stand-in's data file (default: the sample 003_part/site/App_Data/SiteCafe.xml), --config the portal's
+# configuration (default: the sample 003_part/NePaGa/Config/Config/SCNepagaClientComConfig.config).
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)
-PORT=8080; LISTEN=127.0.0.1; DATA=""; PAYPAL_PORT=8099; GATEWAY=127.0.0.1; OUT="$ROOT/out/portal"; BUILD=1; DETACH=0; STOP=0
+PORT=8080; LISTEN=127.0.0.1; DATA=""; CONFIG=""; PAYPAL_PORT=8099; GATEWAY=127.0.0.1; OUT="$ROOT/out/portal"; BUILD=1; DETACH=0; STOP=0
 while [ $# -gt 0 ]; do
     case "$1" in
         --port) PORT=$2; shift ;;
         --listen) LISTEN=$2; shift ;;
         --data) DATA=$(readlink -f "$2"); shift ;;
+        --config) CONFIG=$(readlink -f "$2"); shift ;;
         --paypal-port) PAYPAL_PORT=$2; shift ;;
         --gateway) GATEWAY=$2; shift ;;
         --out) OUT=$(readlink -m "$2"); shift ;;
@@ -58,6 +60,7 @@ sed -i -e "s#key=\"NPGDrv.GatewayIP\" value=\"[^\"]*\"#key=\"NPGDrv.GatewayIP\" 
 
 # k_Config and k_Database read the install folder from the registry value NePaGaInstallDir.
 cp -r "$ROOT/003_part/NePaGa" "$OUT/NePaGa"
+[ -n "$CONFIG" ] && cp "$CONFIG" "$OUT/NePaGa/Config/Config/SCNepagaClientComConfig.config"
 printf '<values>\n<value name="NePaGaInstallDir"\ntype="string">%s</value>\n</values>\n' "$OUT/NePaGa" \
     > "$OUT/registry/LocalMachine/software/dralevio/sitecafe/values.xml"
 export MONO_REGISTRY_PATH="$OUT/registry" MONO_IOMAP=all

@@ -1,0 +1,49 @@
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using Xunit;
+
+namespace Portal.Tests
+{
+    /// <summary>
+    /// A portal whose guests count as gone one second after their last ping.
+    /// </summary>
+    public class k_ShortTimeoutPortal : k_Portal
+    {
+        protected override string ExtraArguments
+        {
+            get
+            {
+                string ls_Config = Path.Combine(ms_Out, "timeout.config");
+                File.WriteAllText(ls_Config, File.ReadAllText(Path.Combine(ms_Root, "003_part", "NePaGa", "Config", "Config", "SCNepagaClientComConfig.config"))
+                    .Replace("<clienttimeout>900</clienttimeout>", "<clienttimeout>1</clienttimeout>"));
+                return "--config " + ls_Config;
+            }
+        }
+    }
+
+    public class k_DatabaseTimerTests : IClassFixture<k_ShortTimeoutPortal>
+    {
+        private readonly k_ShortTimeoutPortal mk_Portal;
+
+        public k_DatabaseTimerTests(k_ShortTimeoutPortal ak_Portal)
+        {
+            mk_Portal = ak_Portal;
+        }
+
+        [Fact]
+        public void TheDatabaseTimerDetachesAGuestWhoStoppedPinging()
+        {
+            k_Guest lk_Guest = new k_Guest("127.0.0.31", mk_Portal.mi_Port);
+            Assert.EndsWith("Success.aspx", k_CodeLoginTests.LoginWithCode(lk_Guest, "CODE4").ms_Location);
+            lk_Guest.Get("/Counter.aspx");
+
+            Stopwatch lk_Watch = Stopwatch.StartNew();
+            while (!k_PortalLog.Read(mk_Portal).Contains("Clients overdue") && lk_Watch.Elapsed.TotalSeconds < 75)
+                Thread.Sleep(1000);
+
+            Assert.Contains("Clients overdue: " + System.Net.IPAddress.Parse("127.0.0.31").GetHashCode(), k_PortalLog.Read(mk_Portal));
+            Assert.Equal(200, new k_Guest("127.0.0.31", mk_Portal.mi_Port).Get("/Login.aspx").mi_Status);
+        }
+    }
+}
