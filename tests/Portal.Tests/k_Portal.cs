@@ -58,13 +58,22 @@ namespace Portal.Tests
 
         private void Run(string as_Arguments)
         {
-            ProcessStartInfo lk_Info = new ProcessStartInfo("bash", Path.Combine(ms_Root, "portal.sh") + " " + as_Arguments);
+            Bash("bash '" + Path.Combine(ms_Root, "portal.sh") + "' " + as_Arguments);
+        }
+
+        /// <summary>
+        /// Runs a shell command and returns what it wrote to its standard output.
+        /// </summary>
+        protected static string Bash(string as_Command)
+        {
+            ProcessStartInfo lk_Info = new ProcessStartInfo("bash", "-c \"" + as_Command.Replace("\"", "\\\"") + "\"");
             lk_Info.UseShellExecute = false;
             lk_Info.RedirectStandardOutput = true;
             using (Process lk_Process = Process.Start(lk_Info))
             {
-                lk_Process.StandardOutput.ReadToEnd();
+                string ls_Output = lk_Process.StandardOutput.ReadToEnd();
                 lk_Process.WaitForExit();
+                return ls_Output;
             }
         }
 

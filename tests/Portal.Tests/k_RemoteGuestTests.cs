@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using Xunit;
 
 namespace Portal.Tests
@@ -24,7 +23,7 @@ namespace Portal.Tests
 
         private static string CreateNamespace(string as_DataFile)
         {
-            Run("ip netns del " + ms_Namespace + "; ip link del pg_host; " +
+            Bash("ip netns del " + ms_Namespace + "; ip link del pg_host; " +
                 "ip netns add " + ms_Namespace + " && ip link add pg_host type veth peer name pg_guest && " +
                 "ip link set pg_guest netns " + ms_Namespace + " && ip addr add " + ms_Gateway + "/24 dev pg_host && ip link set pg_host up && " +
                 "ip netns exec " + ms_Namespace + " ip addr add 10.251.77.2/24 dev pg_guest && " +
@@ -37,27 +36,13 @@ namespace Portal.Tests
         /// </summary>
         public string Get(string as_Path, string as_Host)
         {
-            return Run(string.Format("ip netns exec {0} curl -s -i -m 60 -o /dev/stderr -D - -H 'Host: {1}' 'http://{2}:{3}{4}' 2>/dev/null", ms_Namespace, as_Host, ms_Gateway, mi_Port, as_Path));
-        }
-
-        private static string Run(string as_Command)
-        {
-            ProcessStartInfo lk_Info = new ProcessStartInfo("bash", "-c \"" + as_Command.Replace("\"", "\\\"") + "\"");
-            lk_Info.UseShellExecute = false;
-            lk_Info.RedirectStandardOutput = true;
-            lk_Info.RedirectStandardError = true;
-            using (Process lk_Process = Process.Start(lk_Info))
-            {
-                string ls_Output = lk_Process.StandardOutput.ReadToEnd();
-                lk_Process.WaitForExit();
-                return ls_Output;
-            }
+            return Bash(string.Format("ip netns exec {0} curl -s -i -m 60 -o /dev/stderr -D - -H 'Host: {1}' 'http://{2}:{3}{4}' 2>/dev/null", ms_Namespace, as_Host, ms_Gateway, mi_Port, as_Path));
         }
 
         public override void Dispose()
         {
             base.Dispose();
-            Run("ip netns del " + ms_Namespace + "; ip link del pg_host");
+            Bash("ip netns del " + ms_Namespace + "; ip link del pg_host");
         }
     }
 
