@@ -6,6 +6,9 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 export MONO_REGISTRY_PATH="${MONO_REGISTRY_PATH:-$(mktemp -d)}"
 dotnet build Portal.slnx -c Release
+# The portal's pages take jQuery from npm; installed once here, before the portal tests start the site
+# in parallel (portal.sh installs them the same way where they are missing).
+[ -d node_modules/jquery-ui ] || npm ci --no-audit --no-fund
 # The Windows Forms tests need a display: Xvfb (xvfb-run) where there is none.
 RUN=(); [ -n "${DISPLAY:-}" ] || RUN=(xvfb-run -a -s "-screen 0 1024x768x24")
 LOG=$(mktemp)
