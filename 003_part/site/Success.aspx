@@ -1,8 +1,5 @@
-<%@ Page Language="C#" %>
-<!DOCTYPE html>
-<html>
-<head><title>Success</title></head>
-<body>
-    <a href="Counter.aspx">Counter</a>
-</body>
-</html>
+<%@ Page Language="C#" MasterPageFile="~/MasterPages/LorsatroMasterPage.master" AutoEventWireup="true" CodeFile="Success.aspx.cs" Inherits="Success" Title="Success" %>
+<asp:Content ContentPlaceHolderID="MainContent" runat="server">
+    <div><a href="Counter.aspx" target="Counter">Counter</a></div>
+    <div><asp:HyperLink ID="OrigUrlLnk" runat="server" /></div>
+</asp:Content>

@@ -92,6 +92,19 @@ namespace Portal.Tests
         }
 
         [Fact]
+        public void TheSuccessPageOpensTheCounterWindowAndOffersThePageFirstAskedFor()
+        {
+            k_Guest lk_Guest = new k_Guest("127.0.0.29", mk_Portal.mi_Port);
+            lk_Guest.Get("/Login.aspx?origUrl=" + Uri.EscapeDataString("http://www.example.net/news"));
+            Assert.EndsWith("Success.aspx", k_CodeLoginTests.LoginWithCode(lk_Guest, "CODE5").ms_Location);
+
+            string ls_Success = lk_Guest.Get("/Success.aspx").ms_Body;
+
+            Assert.Contains("window.open(\"Counter.aspx\", \"Counter\"", ls_Success);
+            Assert.Contains("href=\"http://www.example.net/news\"", ls_Success);
+        }
+
+        [Fact]
         public void TheCounterAndTheLogoutScriptLogTheGuestOut()
         {
             foreach (string ls_Logout in new[] { "/Counter.aspx?Operation=logout", "/Scripts/Default.aspx" })

@@ -15,3 +15,21 @@ function CloseIt()
     if (!window.noconfirm)
         return gs_ConfirmClose;
 }
+
+/* The counter's countdown (Counter control): seconds as "HH:mm:ss", the form the server writes into
+   TimeLeftTd (hours wrap after a day there too). */
+function FormatTime(ai_Seconds)
+{
+    var lk_Parts = [Math.floor(ai_Seconds / 3600) % 24, Math.floor(ai_Seconds / 60) % 60, ai_Seconds % 60];
+    for (var li_Index = 0; li_Index < lk_Parts.length; ++li_Index)
+        lk_Parts[li_Index] = (lk_Parts[li_Index] < 10 ? "0" : "") + lk_Parts[li_Index];
+    return lk_Parts.join(":");
+}
+
+/* The counter window's pagehide: a window that really closes logs its guest out (the logout page);
+   the counter's own reload and its Logout link set window.noconfirm first. */
+function LogoutOnClose()
+{
+    if (!window.noconfirm)
+        navigator.sendBeacon("Scripts/Default.aspx");
+}
