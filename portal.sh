@@ -51,6 +51,8 @@ for f in "$ROOT"/003_part/src/*.aspx.cs; do
 done
 cp "$ROOT"/001_CysaTra/bin/Release/*.dll "$ROOT"/002_part/bin/Release/FreeSites.dll "$SITE/bin/"
 echo '<configuration><dllmap dll="e_sqlite3" target="libsqlite3.so.0"/></configuration>' > "$SITE/bin/System.Data.SQLite.dll.config"
+# Global's inet_addr from Ws2_32.dll (the free sites' block list) is libc's, with the same signature.
+echo '<configuration><dllmap dll="Ws2_32.dll" target="libc.so.6"/></configuration>' > "$SITE/bin/CysaTra.dll.config"
 cp "$ROOT/node_modules/jquery/dist/jquery.min.js" "$ROOT/node_modules/jquery-ui/dist/jquery-ui.min.js" \
    "$ROOT/node_modules/jquery-ui/dist/themes/base/jquery-ui.min.css" "$SITE/Scripts/"
 cp -r "$ROOT/node_modules/jquery-ui/dist/themes/base/images" "$SITE/Scripts/"

@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.IO;
 using System.Threading;
 using Xunit;
 
@@ -12,13 +11,7 @@ namespace Portal.Tests
     {
         protected override string ExtraArguments
         {
-            get
-            {
-                string ls_Config = Path.Combine(ms_Out, "timeout.config");
-                File.WriteAllText(ls_Config, File.ReadAllText(Path.Combine(ms_Root, "003_part", "NePaGa", "Config", "Config", "SCNepagaClientComConfig.config"))
-                    .Replace("<clienttimeout>900</clienttimeout>", "<clienttimeout>1</clienttimeout>"));
-                return "--config " + ls_Config;
-            }
+            get { return EditedConfig("<clienttimeout>900</clienttimeout>", "<clienttimeout>1</clienttimeout>"); }
         }
     }
 

@@ -42,6 +42,18 @@ namespace Portal.Tests
 
         protected virtual string ExtraArguments { get { return String.Empty; } }
 
+        /// <summary>
+        /// Writes the sample configuration with one text replaced into the run's folder and returns
+        /// the start command's argument that names it.
+        /// </summary>
+        protected string EditedConfig(string as_Old, string as_New)
+        {
+            string ls_Config = Path.Combine(ms_Out, "edited.config");
+            File.WriteAllText(ls_Config, File.ReadAllText(Path.Combine(ms_Root, "003_part", "NePaGa", "Config", "Config", "SCNepagaClientComConfig.config"))
+                .Replace(as_Old, as_New));
+            return "--config " + ls_Config;
+        }
+
         public string Log
         {
             get { return File.ReadAllText(Path.Combine(ms_Out, "run", "fastcgi.log")); }
