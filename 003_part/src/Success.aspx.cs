@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using System.Web.UI;
 
 /// <summary>
 /// Where every login ends: opens the counter in a window of its own and offers the page that the
