@@ -14,14 +14,15 @@ public partial class Stats : System.Web.UI.Page
 	{
 		Title = Global.SiteCafe.LoadString(40035);
 
+		// Checked on postbacks too, so that only the operator's own machine reaches the handlers.
+		if(!Request.IsLocal)
+		{
+			Session["LastError"] = "1000";
+			Response.Redirect("login.aspx");
+		}
+
 		if(!this.IsPostBack)
 		{
-			if(!Request.IsLocal)
-			{
-				Session["LastError"] = "1000";
-				Response.Redirect("login.aspx");
-			}
-
 			LoadString();
 
 			ClientsRpt.DataSource = Global.Clients.Values ;

@@ -32,11 +32,13 @@ namespace Portal.Tests
         }
 
         /// <summary>
-        /// Asks the portal from the guest's namespace; returns the status line and headers.
+        /// Asks the portal from the guest's namespace, posting the form as_Form where one is given;
+        /// returns the status line and headers.
         /// </summary>
-        public string Get(string as_Path, string as_Host)
+        public string Get(string as_Path, string as_Host, string as_Form = null)
         {
-            return Bash(string.Format("ip netns exec {0} curl -s -i -m 60 -o /dev/stderr -D - -H 'Host: {1}' 'http://{2}:{3}{4}' 2>/dev/null", ms_Namespace, as_Host, ms_Gateway, mi_Port, as_Path));
+            return Bash(string.Format("ip netns exec {0} curl -s -i -m 60 -o /dev/stderr -D - -H 'Host: {1}' {5} 'http://{2}:{3}{4}' 2>/dev/null", ms_Namespace, as_Host, ms_Gateway, mi_Port, as_Path,
+                as_Form == null ? "" : "--data '" + as_Form + "'"));
         }
 
         public override void Dispose()
@@ -68,6 +70,12 @@ namespace Portal.Tests
         public void StatsRefusesARequestFromAnotherAddress()
         {
             string ls_Head = mk_Portal.Get("/Stats.aspx", k_RemotePortal.ms_Gateway);
+
+            Assert.Contains("302", ls_Head.Split('\n')[0]);
+            Assert.Contains("login.aspx", ls_Head);
+
+            // A click on "Block all" posted back from there is refused the same way.
+            ls_Head = mk_Portal.Get("/Stats.aspx", k_RemotePortal.ms_Gateway, "__EVENTTARGET=ctl00%24MainContent%24BlockBtn&__EVENTARGUMENT=");
 
             Assert.Contains("302", ls_Head.Split('\n')[0]);
             Assert.Contains("login.aspx", ls_Head);
