@@ -38,6 +38,9 @@ namespace Portal.Tests
             k_Response lk_Again = new k_Guest("127.0.0.11", mk_Portal.mi_Port).Get("/Login.aspx");
             Assert.Equal(302, lk_Again.mi_Status);
             Assert.EndsWith("Success.aspx", lk_Again.ms_Location);
+
+            // A code typed in dash-separated groups is the same code.
+            Assert.EndsWith("Success.aspx", LoginWithCode(new k_Guest("127.0.0.15", mk_Portal.mi_Port), "CO-DE6").ms_Location);
         }
 
         [Fact]

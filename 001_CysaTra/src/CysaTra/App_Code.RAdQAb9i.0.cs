@@ -96,14 +96,16 @@ namespace CysaTra {
                     return string.Empty;
                 }
                 if (((this.ViewState["Text"] == null) 
-                            || ((int)(this.ViewState["TitleId"]) != this.TitleID))) {
+                            || ((int)(this.ViewState["TextId"]) != this.TitleID))) {
                     string s = this.LoadString(this.TitleID);
                     this.ViewState["Text"] = s;
+                    this.ViewState["TextId"] = this.TitleID;
                 }
                 return (this.ViewState["Text"] as string);
             }
             set {
                 this.ViewState["Text"] = value;
+                this.ViewState["TextId"] = this.TitleID;
             }
         }
         
@@ -113,9 +115,10 @@ namespace CysaTra {
                     return string.Empty;
                 }
                 if (((this.ViewState["AltText"] == null) 
-                            || ((int)(this.ViewState["AltId"]) != this.AltID))) {
+                            || ((int)(this.ViewState["AltTextId"]) != this.AltID))) {
                     string s = this.LoadString(this.AltID);
                     this.ViewState["AltText"] = s;
+                    this.ViewState["AltTextId"] = this.AltID;
                 }
                 return (this.ViewState["AltText"] as string);
             }
@@ -225,7 +228,7 @@ namespace CysaTra {
                     onclick = string.Empty;
                 }
                 if ((this.CausesValidation && ((this.Page != null) && (this.Page.Validators.Count > 0)))) {
-                    onclick = (onclick + "if (CheckIsNotValid()) return false;");
+                    onclick = (onclick + string.Format("if (CheckIsNotValid('{0}')) return false;", this.ValidationGroup));
                 }
                 if (this.ClientOnly) {
                     onclick = (onclick + this.OnClientClick);
@@ -248,6 +251,9 @@ namespace CysaTra {
                 if ((storedScript != null)) {
                     this.Attributes["onclick"] = storedScript;
                 }
+            }
+            else {
+                base.AddAttributesToRender(writer);
             }
         }
         
@@ -280,9 +286,9 @@ namespace CysaTra {
                         && !(this.Page.ClientScript.IsClientScriptBlockRegistered(this.GetType(), "CheckIsNotValid")))) {
                 string script = @"<script type=""text/javascript"">
 						/* <![CDATA[ */
-							 function CheckIsNotValid()
+							 function CheckIsNotValid(as_Group)
 							 {
-								 return (typeof(Page_ClientValidate) == 'function' && !Page_ClientValidate());
+								 return (typeof(Page_ClientValidate) == 'function' && !Page_ClientValidate(as_Group));
 							 }
 						/* ]]> */
 					</script>";
@@ -290,8 +296,15 @@ namespace CysaTra {
             }
         }
 
+        /// <summary>
+        /// Validates the page first (the button's validation group only) when CausesValidation is set
+        /// </summary>
         public void RaisePostBackEvent(string eventArgument)
         {
+            if (this.CausesValidation)
+            {
+                this.Page.Validate(this.ValidationGroup);
+            }
             if (this.mk_ClickHandler != null)
             {
                 this.mk_ClickHandler(this, EventArgs.Empty);

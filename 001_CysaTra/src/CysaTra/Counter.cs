@@ -345,8 +345,9 @@ namespace CysaTra
             string s_Script = string.Empty;
             ClientScriptManager CSM = this.Page.ClientScript;
             // Registered once per page under the "AutoRefresh" key, so with several counters the
-            // first one's seconds and submit flag are used.
-            if (!CSM.IsClientScriptBlockRegistered(this.GetType(), "AutoRefresh"))
+            // first one's seconds and submit flag are used. A free-password guest has no time-left
+            // cell to count down in.
+            if (!this.IsFreePasswordMode() && !CSM.IsClientScriptBlockRegistered(this.GetType(), "AutoRefresh"))
             {
                 s_Script = string.Format(Counter.ScriptBlock, this.CounterTimeLeft, 
                     ((this.SubmitPage && !this.IsFreePasswordMode()) ? "true" : "false"));

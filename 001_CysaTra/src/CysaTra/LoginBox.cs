@@ -184,9 +184,9 @@ namespace CysaTra
 			AddTextBox(mk_AmountEdt, TextBoxMode.SingleLine, mk_PayPalLoginBtn);
 
             // The initial target is the code box. Login retargets it on every attempt. Only
-            // letters and digits pass the pattern.
+            // letters, digits and the dashes of a code typed in groups pass the pattern.
             mk_LoginValid.ControlToValidate = mk_CodeEdt.ID;
-            mk_LoginValid.ValidExpression = "[a-zA-Z0-9]*";
+            mk_LoginValid.ValidExpression = "[a-zA-Z0-9-]*";
 			mk_LoginValid.ErrorControlId = ErrorControlId;
             mk_LoginValid.RequiredMessage = k_Tools.LoadString(40006);
             mk_LoginValid.Message = k_Tools.LoadString(40007);

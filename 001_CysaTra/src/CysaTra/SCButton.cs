@@ -201,10 +201,12 @@ namespace CysaTra
 				{
 					return string.Empty;
 				}
-                // to make sure a dynamically changed TitleID is immediately noticed
-                if (ViewState["Text"] == null || (int)ViewState["TitleId"] != TitleID)
+                // to make sure a dynamically changed TitleID is immediately noticed; TextId is the
+                // ID that the cached text belongs to
+                if (ViewState["Text"] == null || (int)ViewState["TextId"] != TitleID)
                 {
                     ViewState["Text"] = LoadString(TitleID);
+                    ViewState["TextId"] = TitleID;
                 }
 
                 return ViewState["Text"] as string;
@@ -212,6 +214,7 @@ namespace CysaTra
 			set
 			{
 				ViewState["Text"] = value;
+				ViewState["TextId"] = TitleID;
 			}
 		}
 
@@ -223,9 +226,10 @@ namespace CysaTra
 				{
 					return string.Empty;
 				}
-                if (ViewState["AltText"] == null || (int)ViewState["AltId"] != AltID)
+                if (ViewState["AltText"] == null || (int)ViewState["AltTextId"] != AltID)
                 {
                     ViewState["AltText"] = LoadString(AltID);
+                    ViewState["AltTextId"] = AltID;
                 }
                 return ViewState["AltText"] as string;
 			}
@@ -440,7 +444,7 @@ namespace CysaTra
 				// CheckIsNotValid is registered in RegisterScript for this case.
 				if (this.CausesValidation && this.Page != null && this.Page.Validators.Count > 0)
 				{
-					strClick += "if (CheckIsNotValid()) return false;";
+					strClick += string.Format("if (CheckIsNotValid('{0}')) return false;", ValidationGroup);
 				}
 
 				// ClientOnly buttons run only OnClientClick and never post back.
@@ -484,6 +488,8 @@ namespace CysaTra
 			else
 			{
 				writer.AddStyleAttribute("cursor", "default");
+				Style["width"] = Unit.Pixel(BtnWidth).ToString();
+				base.AddAttributesToRender(writer);
 			}
 		}
 
@@ -536,9 +542,9 @@ namespace CysaTra
 				{
 					string scriptIsNotValid = "<script type=\"text/javascript\">\r\n"
 						+ "/* <![CDATA[ */\r\n"
-						+ "\t function CheckIsNotValid()\r\n"
+						+ "\t function CheckIsNotValid(as_Group)\r\n"
 						+ "\t {\r\n"
-						+ "\t\t return (typeof(Page_ClientValidate) == 'function' && !Page_ClientValidate());\r\n"
+						+ "\t\t return (typeof(Page_ClientValidate) == 'function' && !Page_ClientValidate(as_Group));\r\n"
 						+ "\t }\r\n"
 						+ "/* ]]> */\r\n"
 						+ "</script>";
@@ -550,11 +556,17 @@ namespace CysaTra
 
 		#region IPostBackEventHandler Members
 		/// <summary>
-		/// Click fires first; Command fires and bubbles to parent controls like GridView whenever a
-		/// CommandName is set, even an empty one.
+		/// The page is validated first (the button's validation group only) when CausesValidation
+		/// is set. Click fires then; Command fires and bubbles to parent controls like GridView
+		/// whenever a CommandName is set, even an empty one.
 		/// </summary>
 		public void RaisePostBackEvent(string eventArgument)
 		{
+			if (this.CausesValidation)
+			{
+				this.Page.Validate(this.ValidationGroup);
+			}
+
 			if (this.Click != null)
 			{
 				this.Click(this, EventArgs.Empty);
