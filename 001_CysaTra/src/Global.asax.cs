@@ -208,8 +208,11 @@ public class Global : System.Web.HttpApplication
             foreach (IPAddress k_Address in k_Addresses)
             {
                 // inet_addr returns the address in network byte order; the cast keeps those bits
-                // unchanged for the driver.
-                ak_BlockList.Add((uint)Global.inet_addr(k_Address.ToString()));
+                // unchanged for the driver. It takes IPv4 addresses only.
+                if (k_Address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+                {
+                    ak_BlockList.Add((uint)Global.inet_addr(k_Address.ToString()));
+                }
             }
         }
         catch (Exception ex)
@@ -221,6 +224,7 @@ public class Global : System.Web.HttpApplication
             EventLog k_EventLog = new EventLog();
             k_EventLog.Source = "NePaGaSv";
             k_EventLog.WriteEntry(ex.Message);
+            k_EventLog.Dispose();
         }
     }
 
@@ -317,9 +321,9 @@ public class Global : System.Web.HttpApplication
             mk_Driver.SetIPv4Addr(ak_Ip, true);
         }
 
-        // The first client resets the interval counter and starts the timer; RemoveClient stops it
-        // when the table is empty.
-        if (mk_Clients.Count == 1)
+        // A client added while the timer stands resets the interval counter and starts it;
+        // RemoveClient stops it when the table is empty, the timer when all clients are overdue.
+        if (!mk_CreditTimer.Enabled)
         {
             md_ElapsedSeconds = 0;
             mk_CreditTimer.Enabled = true;
@@ -467,10 +471,12 @@ public class Global : System.Web.HttpApplication
         List<int> k_OverDueClients = k_Database.GetClientsOverdue();
         foreach (int i_Key in k_OverDueClients)
         {
-            // The result of the cast is not null-checked, so an id missing from the table makes
-            // Detach throw.
+            // A guest who pinged without logging in has a record but is not in the table.
             Client k_Client = mk_Clients[i_Key] as Client;
-            k_Client.Detach();
+            if (k_Client != null)
+            {
+                k_Client.Detach();
+            }
         }
     }
 
@@ -481,8 +487,11 @@ public class Global : System.Web.HttpApplication
             mk_SiteCafe = new CreateServer();
             mk_SiteCafe.Initialize();
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            // Without an initialized access client, SiteCafe stays null, as its callers expect.
+            mk_SiteCafe = null;
+            Console.WriteLine("Unexpected COM exception: " + ex.Message);
         }
     }
 

@@ -251,8 +251,11 @@ public class k_Config
         this.mi_ClientTimeout = 900;
         this.ms_CurrencySign = Thread.CurrentThread.CurrentCulture.NumberFormat.CurrencySymbol;
         this.ms_CurrencyName = string.Empty;
-        RegistryKey lk_Key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\DRALEVIO\SiteCafe", true);
-        string ls_InstallDir = lk_Key.GetValue("NePaGaInstallDir") as string;
+        // Read only; without the key the defaults stay, as without the value.
+        RegistryKey lk_Key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\DRALEVIO\SiteCafe");
+        string ls_InstallDir = (lk_Key == null) ? null : lk_Key.GetValue("NePaGaInstallDir") as string;
+        if (lk_Key != null)
+            lk_Key.Close();
         if (!string.IsNullOrEmpty(ls_InstallDir))
 
         {

@@ -37,10 +37,11 @@ public class k_Database
             if (mk_Connection == null)
             {
 
-			    RegistryKey NePaGaRegKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\DRALEVIO\\SiteCafe", true);
+			    RegistryKey NePaGaRegKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\DRALEVIO\\SiteCafe");
 			    //Connection-String für Datenbank
 			    string ms_NePaGaInstallDir;
 			    ms_NePaGaInstallDir = NePaGaRegKey.GetValue("NePaGaInstallDir") as string;
+			    NePaGaRegKey.Close();
 			    // If the install dir value is empty, mk_Connection stays null and callers fail on
 			    // their first command.
 			    if (!string.IsNullOrEmpty(ms_NePaGaInstallDir))  //Wenn KEY da ist

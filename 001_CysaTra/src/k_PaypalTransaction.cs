@@ -110,9 +110,9 @@ public class k_PaypalTransaction
         r_Details.SetExpressCheckoutRequestDetails.CancelURL = String.Format("http://{0}/Login.aspx", PortalAuthority());
         r_Details.SetExpressCheckoutRequestDetails.OrderTotal = new BasicAmountType();
         r_Details.SetExpressCheckoutRequestDetails.OrderTotal.currencyID = this.mk_Currency;
-        // Invariant culture with N2 always gives a dot decimal separator, e.g. 3.5 becomes "3.50";
-        // a comma from the server culture would not be accepted as an amount.
-        r_Details.SetExpressCheckoutRequestDetails.OrderTotal.Value = String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:N2}", this.md_Amount);
+        // Invariant culture with F2 always gives a dot decimal separator and no group separator,
+        // e.g. 3.5 becomes "3.50" and 1250 "1250.00"; a comma would not be accepted as an amount.
+        r_Details.SetExpressCheckoutRequestDetails.OrderTotal.Value = String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F2}", this.md_Amount);
         r_Request.SetExpressCheckoutRequest.Version = ms_Version;
         SetExpressCheckoutResponseType r_Response = k_PayPalService.SetExpressCheckout(r_Request);
 
@@ -197,7 +197,7 @@ public class k_PaypalTransaction
         r_Request.DoExpressCheckoutPaymentRequest.DoExpressCheckoutPaymentRequestDetails.PaymentDetails.OrderTotal.currencyID = this.mk_Currency;
         // The total must be formatted the same way as in SetExpressCheckout, so the amount charged
         // matches the amount shown to the guest.
-        r_Request.DoExpressCheckoutPaymentRequest.DoExpressCheckoutPaymentRequestDetails.PaymentDetails.OrderTotal.Value = String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:N2}", this.md_Amount);
+        r_Request.DoExpressCheckoutPaymentRequest.DoExpressCheckoutPaymentRequestDetails.PaymentDetails.OrderTotal.Value = String.Format(CultureInfo.InvariantCulture.NumberFormat, "{0:F2}", this.md_Amount);
         DoExpressCheckoutPaymentResponseType r_Response = k_PayPalService.DoExpressCheckoutPayment(r_Request);
         if (r_Response.Errors != null && r_Response.Errors.Length > 0)
         {
@@ -215,9 +215,9 @@ public class k_PaypalTransaction
     private void HandlePayPalError(ErrorType[] ak_ErrorType)
     {
         // Only the first error message is passed on. Redirect with endResponse true aborts the
-        // thread, so the Failed status below is not reached on that path.
-        HttpContext.Current.Response.Redirect(String.Format("http://{0}/Login.aspx?PaypalError={1}", PortalAuthority(), Uri.EscapeDataString(ak_ErrorType[0].LongMessage ?? String.Empty)), true);
+        // thread, so the status is set first.
         this.mr_Status = r_Status.Failed;
+        HttpContext.Current.Response.Redirect(String.Format("http://{0}/Login.aspx?PaypalError={1}", PortalAuthority(), Uri.EscapeDataString(ak_ErrorType[0].LongMessage ?? String.Empty)), true);
     }
 
     /// <summary>

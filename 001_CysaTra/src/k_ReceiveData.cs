@@ -153,7 +153,7 @@ public class k_SiteCafeServer
 		string CodeName = string.Format("{0}{1}{2}{3}{4}{5}",
             this.GetLeadingZeroes(d.Month, 10),
             this.GetLeadingZeroes(d.Day, 10),
-            this.GetLeadingZeroes(d.Year, 9999),
+            this.GetLeadingZeroes(d.Year, 1000),
             this.GetLeadingZeroes(d.Hour, 10),
             this.GetLeadingZeroes(d.Minute, 10),
             this.GetLeadingZeroes(rd, 1000)
@@ -191,8 +191,11 @@ public class k_SiteCafeServer
 	public r_SiteCafeCode GetCode(string as_Code)
 	{
 		SiteCafeServer.ISiteCafeCode Code = this.GetCodeInt(as_Code);
-		// GetCodeInt returns null for an unknown code, so Code.AccountIndex throws here rather
-		// than this method returning an empty result.
+		// GetCodeInt returns null for an unknown code; the result is then empty.
+		if (Code == null)
+		{
+			return new r_SiteCafeCode();
+		}
 		SiteCafeServer.ISiteCafeAccount Account = this.GetAccount(Code.AccountIndex);
 
 		return new r_SiteCafeCode(Code, Account);
@@ -201,6 +204,10 @@ public class k_SiteCafeServer
 	public r_SiteCafeCode GetCode(int ai_Code)
 	{
 		SiteCafeServer.ISiteCafeCode Code = this.GetCodeInt(ai_Code);
+		if (Code == null)
+		{
+			return new r_SiteCafeCode();
+		}
 		SiteCafeServer.ISiteCafeAccount Account = this.GetAccount(Code.AccountIndex);
 
 		return new r_SiteCafeCode(Code, Account);

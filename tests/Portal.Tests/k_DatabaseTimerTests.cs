@@ -27,15 +27,21 @@ namespace Portal.Tests
         [Fact]
         public void TheDatabaseTimerDetachesAGuestWhoStoppedPinging()
         {
+            // A guest who opened the counter without logging in is overdue first, but is not one of
+            // the portal's clients.
+            k_Guest lk_Visitor = new k_Guest("127.0.0.32", mk_Portal.mi_Port);
+            lk_Visitor.Get("/Login.aspx");
+            lk_Visitor.Get("/Counter.aspx");
             k_Guest lk_Guest = new k_Guest("127.0.0.31", mk_Portal.mi_Port);
             Assert.EndsWith("Success.aspx", k_CodeLoginTests.LoginWithCode(lk_Guest, "CODE4").ms_Location);
             lk_Guest.Get("/Counter.aspx");
+            string ls_Overdue = "Clients overdue: " + System.Net.IPAddress.Parse("127.0.0.31").GetHashCode();
 
             Stopwatch lk_Watch = Stopwatch.StartNew();
-            while (!k_PortalLog.Read(mk_Portal).Contains("Clients overdue") && lk_Watch.Elapsed.TotalSeconds < 75)
+            while (!k_PortalLog.Read(mk_Portal).Contains(ls_Overdue) && lk_Watch.Elapsed.TotalSeconds < 75)
                 Thread.Sleep(1000);
 
-            Assert.Contains("Clients overdue: " + System.Net.IPAddress.Parse("127.0.0.31").GetHashCode(), k_PortalLog.Read(mk_Portal));
+            Assert.Contains(ls_Overdue, k_PortalLog.Read(mk_Portal));
             Assert.Equal(200, new k_Guest("127.0.0.31", mk_Portal.mi_Port).Get("/Login.aspx").mi_Status);
         }
     }

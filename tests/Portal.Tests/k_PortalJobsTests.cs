@@ -63,7 +63,8 @@ namespace Portal.Tests
             k_Response lk_Confirm = lk_Buyer.Get("/Confirm.aspx?token=" + Token(lk_ToPayPal) + "&PayerID=BUYER1");
             Assert.Contains("2.5 EUR", lk_Confirm.ms_Body);
             string ls_Code = Regex.Match(lk_Confirm.ms_Body, "id=\"ctl00_MainContent_CodeTd\">([0-9]+)<").Groups[1].Value;
-            Assert.NotEmpty(ls_Code);
+            // MMDDYYYYHHmm and four random digits.
+            Assert.Equal(16, ls_Code.Length);
             k_Response lk_Paid = lk_Buyer.PostBack("/Confirm.aspx", lk_Confirm, "ctl00$MainContent$ConfirmBtn", new Dictionary<string, string>());
 
             Assert.EndsWith("Success.aspx", lk_Paid.ms_Location);
