@@ -70,6 +70,7 @@ namespace WizardPages
                 {
                     mk_Wizard.SavedValues.Add(@"SQLPath", sqlpath);
                 }
+                lk_SetupKey.Close();
             }
               
 

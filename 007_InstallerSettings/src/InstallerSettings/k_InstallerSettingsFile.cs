@@ -282,6 +282,10 @@ namespace InstallerSettings
             {
                 return false;
             }
+            finally
+            {
+                lk_RegKey.Close();
+            }
         }
 
         /// <summary>
@@ -293,9 +297,10 @@ namespace InstallerSettings
         {
             try
             {
-                // Uses the current user's programs folder, not the shared folder that
-                // CreateStartMenuEntry writes to.
-                string ls_StartMenuPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Programs);
+                // The shared all-users programs folder that CreateStartMenuEntry writes to.
+                StringBuilder sb = new StringBuilder(260);
+                SHGetSpecialFolderPath(System.IntPtr.Zero, sb, 23/*CSIDL_COMMON_PROGRAMS*/, false);
+                string ls_StartMenuPath = sb.ToString();
                 string ls_StartMenuEntryPath = ls_StartMenuPath + "\\" + as_StartMenuPath;
 
                 //Delete StartMenuEntryfolder.
