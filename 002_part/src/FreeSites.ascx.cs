@@ -89,9 +89,7 @@ public class FreeSites : UserControl
         if (loDataItem.mb_IsImageLink)
         {
             ImageButton loImageButton = (ImageButton)e.Item.FindControl("ImageButton");
-            // The format string leaves a trailing space after the logo name inside the image URL,
-            // so the resolved path ends with that space.
-            loImageButton.ImageUrl = String.Format("~/Images/Gfx/{0} ", loDataItem.ms_Logo);
+            loImageButton.ImageUrl = String.Format("~/Images/Gfx/{0}", loDataItem.ms_Logo);
             // The image link goes to the site through a cross-page postback to its absolute URL
             // rather than a plain navigation.
             loImageButton.PostBackUrl = loDataItem.mk_Url.AbsoluteUri;

@@ -99,7 +99,7 @@ public partial class _Login : System.Web.UI.Page
 				PriceLbl.Visible = false;
 			NoScriptDiv.InnerHtml = k_Tools.LoadString(40033);
 
-			LogoImg.ImageUrl = string.Format("~/Images/Gfx/{0} ", k_Config.Instance.CompanyLogo);
+			LogoImg.ImageUrl = string.Format("~/Images/Gfx/{0}", k_Config.Instance.CompanyLogo);
 			
 			if (k_Config.Instance.ShowTermsOfUse)
 				TouBox.InnerHtml += string.Format(k_Tools.LoadString(40005), "true");
