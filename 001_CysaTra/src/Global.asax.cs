@@ -321,7 +321,7 @@ public class Global : System.Web.HttpApplication
             mk_Driver.SetIPv4Addr(ak_Ip, true);
         }
 
-        // A client added while the timer stands resets the interval counter and starts it;
+        // A client added while the timer is stopped resets the interval counter and starts it;
         // RemoveClient stops it when the table is empty, the timer when all clients are overdue.
         if (!mk_CreditTimer.Enabled)
         {
