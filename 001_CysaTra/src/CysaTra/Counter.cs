@@ -350,7 +350,7 @@ namespace CysaTra
             if (!this.IsFreePasswordMode() && !CSM.IsClientScriptBlockRegistered(this.GetType(), "AutoRefresh"))
             {
                 s_Script = string.Format(Counter.ScriptBlock, this.CounterTimeLeft, 
-                    ((this.SubmitPage && !this.IsFreePasswordMode()) ? "true" : "false"));
+                    (this.SubmitPage ? "true" : "false"));
                 CSM.RegisterClientScriptBlock(this.GetType(), "AutoRefresh", s_Script, false);
             }
         }
