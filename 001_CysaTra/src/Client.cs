@@ -27,7 +27,7 @@ public class Client
     private double md_Credit;
     private int mi_CodeStatus;
     private string ms_Message;
-    private bool lb_Detached = false;
+    private bool mb_Detached = false;
     private bool mb_UnlimitedAccess = false;
     private System.Web.SessionState.HttpSessionState mk_Session;
     private k_Database mk_Database;
@@ -140,7 +140,7 @@ public class Client
 
     public bool Detached
     {
-        get { return lb_Detached; }
+        get { return mb_Detached; }
     }
 
 	public bool UnlimitedAccess
@@ -155,11 +155,10 @@ public class Client
     /// </summary>
     public bool Verify(LoginMode ak_Mode)
     {
-        int code = -1;
         bool ret = false;
 
         mk_Mode = ak_Mode;
-        code = Login();
+        int code = Login();
         mi_CodeStatus = code;
         ms_Message = "";
         if (mi_CodeStatus == 0)
@@ -207,8 +206,7 @@ public class Client
     /// </summary>
     public int VerifyExt()
     {
-        int code = -1;
-        code = Login();
+        int code = Login();
         mi_CodeStatus = code;
         ms_Message = "";
         if (mi_CodeStatus != 0)
@@ -222,8 +220,7 @@ public class Client
 
     public bool IsSCClientConnected()
     {
-        bool b = false;
-        b = Global.SiteCafe.SCClientConnected();
+        bool b = Global.SiteCafe.SCClientConnected();
         if (!b)
         {
             ms_Message = Global.SiteCafe.LoadString(30126);
@@ -250,14 +247,14 @@ public class Client
         ret = Global.SiteCafe.UpdateCredit(md_Credit, IpAsString);
         // If the access server's client stops answering, the session detaches; Detach calls back
         // into this method, which then takes the logout branch below.
-        if (!lb_Detached && !Global.SiteCafe.SCClientOK())
+        if (!mb_Detached && !Global.SiteCafe.SCClientOK())
         {
             k_Database.Log("Update Credit!");
             this.Detach();
         }
         // A detached client is logged out on every update, and the logout result replaces the
         // update result.
-        if (lb_Detached)
+        if (mb_Detached)
         {
             ret = Global.SiteCafe.Logout(IpAsString);
         }
@@ -275,7 +272,7 @@ public class Client
     public bool Detach()
     {
         mk_Database.DeleteClient();
-        lb_Detached = true;
+        mb_Detached = true;
         return UpdateCredit();
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using SCNepagaClientComLib;
 
 /// <summary>
@@ -59,22 +58,17 @@ public class CreateServer
         int i_Ret = -1;
         try
         {
-            CultureInfo ci = new CultureInfo("en-US");
-            
             // Adjust PerSecond
-            double NewPrice = 0;
             // Each login first refreshes the hourly price and the sync interval, so a changed
             // server price applies from the next login on.
-            NewPrice = GetPrice();
+            double NewPrice = GetPrice();
             if(NewPrice != Global.PerHour)
                 {
                 Global.PerHour = NewPrice;
                 Global.PerSecond = Global.PerHour / 3600;
                 }
             
-            int SCSRV_INTERVALL = 60;
-            SCSRV_INTERVALL = SCGetServerIntervall();
-            Global.ServerIntervall = SCSRV_INTERVALL;
+            Global.ServerIntervall = SCGetServerIntervall();
             
             i_Ret = mk_SiteCafeObject.LoginCode(as_Code, as_Ip);
         }
@@ -91,20 +85,15 @@ public class CreateServer
         int i_Ret = -1;
             try
             {
-                CultureInfo ci = new CultureInfo("en-US");
-
                 // Adjust PerSecond
-                double NewPrice = 0;
-                NewPrice = GetPrice();
+                double NewPrice = GetPrice();
                 if (NewPrice != Global.PerHour)
                 {
                     Global.PerHour = NewPrice;
                     Global.PerSecond = Global.PerHour / 3600;
                 }
 
-                int SCSRV_INTERVALL = 60;
-                SCSRV_INTERVALL = SCGetServerIntervall();
-                Global.ServerIntervall = SCSRV_INTERVALL;
+                Global.ServerIntervall = SCGetServerIntervall();
                 
                 i_Ret = mk_SiteCafeObject.LoginUser(as_UserName, as_Password, as_Ip);
             }
@@ -121,20 +110,15 @@ public class CreateServer
         int i_Ret = -1;
         try
         {
-            CultureInfo ci = new CultureInfo("en-US");
-
             // Adjust PerSecond
-            double NewPrice = 0;
-            NewPrice = GetPrice();
+            double NewPrice = GetPrice();
             if (NewPrice != Global.PerHour)
             {
                 Global.PerHour = NewPrice;
                 Global.PerSecond = Global.PerHour / 3600;
             }
 
-            int SCSRV_INTERVALL = 60;
-            SCSRV_INTERVALL = SCGetServerIntervall();
-            Global.ServerIntervall = SCSRV_INTERVALL;
+            Global.ServerIntervall = SCGetServerIntervall();
 
             i_Ret = mk_SiteCafeObject.LoginWithFreePassword(as_Password, as_Ip);
         }

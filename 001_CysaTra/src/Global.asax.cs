@@ -170,25 +170,25 @@ public class Global : System.Web.HttpApplication
             md_PerHour = 3.0;
             md_PerSecond = md_PerHour / 3600;
 
-            List<uint> ak_BlockList = new List<uint>();
+            List<uint> k_BlockList = new List<uint>();
             foreach (k_Config.r_FreeSite r_FreeSite in k_Config.Instance.FreeSites)
             {
                 // Hosts of free sites, and of PayPal when enabled, are resolved once at startup;
                 // later DNS changes are not picked up.
-                AddIpsByHostname(ref ak_BlockList, r_FreeSite.mk_Url.DnsSafeHost);
+                AddIpsByHostname(ref k_BlockList, r_FreeSite.mk_Url.DnsSafeHost);
             }
             if (k_Config.Instance.PayPalAccess)
             {
-                AddIpsByHostname(ref ak_BlockList, "www.paypal.com");
-                AddIpsByHostname(ref ak_BlockList, "www.paypalobjects.com");
-                AddIpsByHostname(ref ak_BlockList, "developer.paypal.com");
-                AddIpsByHostname(ref ak_BlockList, "www.sandbox.paypal.com");
+                AddIpsByHostname(ref k_BlockList, "www.paypal.com");
+                AddIpsByHostname(ref k_BlockList, "www.paypalobjects.com");
+                AddIpsByHostname(ref k_BlockList, "developer.paypal.com");
+                AddIpsByHostname(ref k_BlockList, "www.sandbox.paypal.com");
             }
 
             // Clears clients left over from before a restart, both in memory and in the Clients
             // table, before the block list is set.
             RemoveAllClients();
-            mk_Driver.SetIPv4BlockList(ak_BlockList.ToArray());
+            mk_Driver.SetIPv4BlockList(k_BlockList.ToArray());
         }
 
         InitializeComponent();
@@ -240,26 +240,25 @@ public class Global : System.Web.HttpApplication
             // When the driver cannot start, the first local address of the host is used as the
             // gateway instead.
             ms_Gateway = Dns.GetHostName();
-            IPAddress[] ak_IPs = Dns.GetHostAddresses(ms_Gateway);
+            IPAddress[] k_IPs = Dns.GetHostAddresses(ms_Gateway);
             string s = "Local IP Addresses: ";
-            for(int i = 0; i < ak_IPs.Length; i++)
+            for(int i = 0; i < k_IPs.Length; i++)
             {
-                s = s + ak_IPs[i].ToString();
-                if(i+1 < ak_IPs.Length)
+                s = s + k_IPs[i].ToString();
+                if(i+1 < k_IPs.Length)
                 {
                     s = s + ", ";
                 }
             }
-            if (ak_IPs.Length > 0)
+            if (k_IPs.Length > 0)
             {
-                ms_Gateway = ak_IPs[0].ToString();
+                ms_Gateway = k_IPs[0].ToString();
             }
         }
     }
 
     protected void Session_Start(object sender, EventArgs e)
     {
-        Uri k_Uri = Request.Url;
         IPAddress k_ClientIp = IPAddress.Parse(Request.UserHostAddress);
 
         Session["ClientIp"] = k_ClientIp.ToString();
@@ -428,9 +427,8 @@ public class Global : System.Web.HttpApplication
                 }
                 else if(b_UpdateCredit)
                 {
-                    bool b_Success = false;
                     // Upload USED Credit every SERVERINTERVALL
-                    b_Success = k_Client.UpdateCredit();
+                    bool b_Success = k_Client.UpdateCredit();
                     if(!b_Success)
                     {
                         // Unlimited Access is EXPIRED -> Remove Client!

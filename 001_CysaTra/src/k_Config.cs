@@ -300,9 +300,9 @@ public class k_Config
                 k_Node = lk_Document.SelectSingleNode("/scconfig:SCNepagaClientConfig-configuration/scconfig:custom/clienttimeout", lk_NameSpaceManager);
                 if (k_Node != null && !string.IsNullOrEmpty(k_Node.InnerText))
                 {
-                    int li_Level = 0;
-                    if (int.TryParse(k_Node.InnerText, out li_Level))
-                        this.mi_ClientTimeout = li_Level;
+                    int li_ClientTimeout = 0;
+                    if (int.TryParse(k_Node.InnerText, out li_ClientTimeout))
+                        this.mi_ClientTimeout = li_ClientTimeout;
                 }
 
                 k_Node = lk_Document.SelectSingleNode("/scconfig:SCNepagaClientConfig-configuration/scconfig:custom/CurrencyName", lk_NameSpaceManager);
@@ -368,23 +368,23 @@ public class k_Config
                     this.ms_PaypalSignature = string.Empty;
 
 
-                bool temp = false;
+                bool lb_PaypalEnabled = false;
                 k_Node = lk_Document.SelectSingleNode("/scconfig:SCNepagaClientConfig-configuration/scconfig:custom/PaypalEnabled", lk_NameSpaceManager);
                 if (k_Node != null && !string.IsNullOrEmpty(k_Node.InnerText))
-                    temp = k_Node.InnerText == "-1";
-                this.mb_PaypalEnabled = temp;
+                    lb_PaypalEnabled = k_Node.InnerText == "-1";
+                this.mb_PaypalEnabled = lb_PaypalEnabled;
 
-                bool tt = false;
+                bool lb_SandboxModeEnabled = false;
                 k_Node = lk_Document.SelectSingleNode("/scconfig:SCNepagaClientConfig-configuration/scconfig:custom/PaypalSandboxModeEnabled", lk_NameSpaceManager);
                 if (k_Node != null && !string.IsNullOrEmpty(k_Node.InnerText))
-                    tt = k_Node.InnerText == "-1";
-                this.mb_UsePayPalLive = !tt;
+                    lb_SandboxModeEnabled = k_Node.InnerText == "-1";
+                this.mb_UsePayPalLive = !lb_SandboxModeEnabled;
 
                 this.mk_FreeSites = new List<r_FreeSite>();
-                foreach (XmlNode li_Node in lk_Document.SelectNodes("/scconfig:SCNepagaClientConfig-configuration/scconfig:custom/Links/Link", lk_NameSpaceManager))
+                foreach (XmlNode lk_LinkNode in lk_Document.SelectNodes("/scconfig:SCNepagaClientConfig-configuration/scconfig:custom/Links/Link", lk_NameSpaceManager))
                 {
-                    XmlElement lk_Element = li_Node as XmlElement;
-                    if (lk_Element != null && Uri.IsWellFormedUriString(li_Node.InnerText, UriKind.Absolute))
+                    XmlElement lk_Element = lk_LinkNode as XmlElement;
+                    if (lk_Element != null && Uri.IsWellFormedUriString(lk_LinkNode.InnerText, UriKind.Absolute))
                     {
                         r_FreeSite lr_Site = new r_FreeSite();
                         lr_Site.mk_Url = new Uri(lk_Element.InnerText);

@@ -39,14 +39,13 @@ public class k_Database
 
 			    RegistryKey NePaGaRegKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\DRALEVIO\\SiteCafe");
 			    //Connection-String für Datenbank
-			    string ms_NePaGaInstallDir;
-			    ms_NePaGaInstallDir = NePaGaRegKey.GetValue("NePaGaInstallDir") as string;
+			    string ls_NePaGaInstallDir = NePaGaRegKey.GetValue("NePaGaInstallDir") as string;
 			    NePaGaRegKey.Close();
 			    // If the install dir value is empty, mk_Connection stays null and callers fail on
 			    // their first command.
-			    if (!string.IsNullOrEmpty(ms_NePaGaInstallDir))  //Wenn KEY da ist
+			    if (!string.IsNullOrEmpty(ls_NePaGaInstallDir))  //Wenn KEY da ist
 			    {
-                    string databasePath = string.Format(@"{0}\Config\Config\CurrentSiteCafeUser.db", ms_NePaGaInstallDir);
+                    string databasePath = string.Format(@"{0}\Config\Config\CurrentSiteCafeUser.db", ls_NePaGaInstallDir);
                     // Existence must be tested before Open, because opening creates an empty file
                     // and the tables would then never be created.
                     bool dbHasToBeCreated = !System.IO.File.Exists(databasePath);

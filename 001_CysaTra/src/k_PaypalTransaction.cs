@@ -88,7 +88,7 @@ public class k_PaypalTransaction
 
         k_PayPalService.RequesterCredentials = new CustomSecurityHeaderType();
         k_PayPalService.RequesterCredentials.Credentials = new UserIdPasswordType();
-        k_PayPalService.RequesterCredentials.Credentials.Username = k_Config.Instance.PayPalUserName; ;
+        k_PayPalService.RequesterCredentials.Credentials.Username = k_Config.Instance.PayPalUserName;
         k_PayPalService.RequesterCredentials.Credentials.Password = k_Config.Instance.PayPalPassword;
         k_PayPalService.RequesterCredentials.Credentials.Signature = k_Config.Instance.PayPalSignature;
 

@@ -121,7 +121,7 @@ public class k_SiteCafeServer
 
     /// <summary>
     /// Pads with one zero per power of ten that is at most ai_MaxCount and above the number, e.g.
-    /// (5, 10) gives "05", (42, 1000) gives "042", (7, 1000) gives "007".
+    /// (5, 10) gives "05", (42, 1000) gives "0042", (7, 1000) gives "0007".
     /// </summary>
     private string GetLeadingZeroes(int ai_Number, int ai_MaxCount)
     {

@@ -70,8 +70,7 @@ public class FreeSites : UserControl
     private void FreeSitesRpt_ItemDataBound(object sender,
                                             RepeaterItemEventArgs e)
     {
-        // Extract the repeater control and data item from the source
-        Repeater loRepeater = (Repeater)sender;
+        // Extract the data item from the source
         // Each repeater item is assumed to be bound from a k_Config.r_FreeSite; a different item
         // type makes this cast throw.
         k_Config.r_FreeSite loDataItem = (k_Config.r_FreeSite)e.Item.DataItem;

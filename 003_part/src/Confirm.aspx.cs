@@ -51,7 +51,7 @@ public partial class Confirm : System.Web.UI.Page
                 Global.SiteCafeServer.AddAmountToCode(paypalTransaction.Code, paypalTransaction.Amount);
                 //Recheck code and try to login
                 client.Code = paypalTransaction.Code.Code;
-                if (client.Verify(0))
+                if (client.Verify(Client.LoginMode.Code))
                 {
                     client.Session = this.Page.Session;
                     Global.AddClient(ip, client);

@@ -9,7 +9,7 @@ namespace CysaTra {
     
     
     /// <summary>
-    /// Represents the SCButton server control
+    /// Represents the SiteCafeButton server control
     /// </summary>
     [ToolboxData("<{0}:SiteCafeButton runat=\"server\"> </{0}:SiteCafeButton>")]
     [DefaultProperty("Text")]
@@ -351,8 +351,8 @@ namespace CysaTra {
         {
             get
             {
-                object obj2 = this.ViewState["CausesValidation"];
-                return (!(obj2 is bool) || ((bool)obj2));
+                object val = this.ViewState["CausesValidation"];
+                return (!(val is bool) || ((bool)val));
             }
             set
             {

@@ -79,7 +79,7 @@ namespace CysaTra
                 if (this.Client == null)
                 {
                     // OADate 0 is midnight, so a missing client shows "00:00:00".
-                    this.ms_TimeLeft = DateTime.FromOADate(0).ToString("HH:mm:ss"); ;
+                    this.ms_TimeLeft = DateTime.FromOADate(0).ToString("HH:mm:ss");
                 }
                 else
                 {
@@ -333,7 +333,7 @@ namespace CysaTra
         private bool IsFreePasswordMode()
         {
             Client k_Client = (Client)this.Page.Session["client"];
-            if (k_Client != null && k_Client.Mode == global::Client.LoginMode.FreePassword)
+            if (k_Client != null && k_Client.Mode == Client.LoginMode.FreePassword)
             {
                 return true;
             }

@@ -200,7 +200,7 @@ namespace CysaTra
 		{
 			// Any sender that is not the user, code or card button is treated as a free password
 			// login.
-			Client.LoginMode ak_Mode =	(sender == mk_UserLoginBtn) ?
+			Client.LoginMode k_Mode =	(sender == mk_UserLoginBtn) ?
 										Client.LoginMode.UserAccount :
 											(sender == mk_CodeLoginBtn) ?
 											Client.LoginMode.Code :
@@ -208,7 +208,7 @@ namespace CysaTra
 												Client.LoginMode.PayPal :
 												Client.LoginMode.FreePassword;
 
-			Login(ak_Mode);
+			Login(k_Mode);
 		}
 		
 		public void Login(Client.LoginMode ak_Mode)
