@@ -10,7 +10,7 @@ namespace CreditCardLib
     /// The first card record interface. It holds only the checksum test that CreditCardInfoClass
     /// exposes on the class itself.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("DB067D52-E26E-4833-8870-A185F794ADB1"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("DB067D52-E26E-4833-8870-A185F794ADB1"), ComImport]
     public interface ICreditCardInfo
     {
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
@@ -21,7 +21,7 @@ namespace CreditCardLib
     /// Repeats ValidateChecksum with new and adds the card holder and card data, in the order that
     /// CreditCardInfoClass implements them.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("611B3323-26F8-4793-A1F8-8B2869E88CFB"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("611B3323-26F8-4793-A1F8-8B2869E88CFB"), ComImport]
     public interface ICreditCardInfo2 : ICreditCardInfo
     {
         string Number
@@ -88,7 +88,7 @@ namespace CreditCardLib
     /// <summary>
     /// Repeats every ICreditCardInfo2 member with new, then adds the magnetic stripe record.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("DA8CDCE8-389D-4072-97A6-0DF72AD7F29B"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("DA8CDCE8-389D-4072-97A6-0DF72AD7F29B"), ComImport]
     public interface ICreditCardInfo3 : ICreditCardInfo2
     {
         new string Number
@@ -166,7 +166,7 @@ namespace CreditCardLib
     /// Repeats every ICreditCardInfo3 member with new, then adds the customer's e-mail and the
     /// prepaid balance with its last top-up, both as COM CURRENCY.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("8275CC8C-E588-4E3F-9591-B1EF2098A497"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8275CC8C-E588-4E3F-9591-B1EF2098A497"), ComImport]
     public interface ICreditCardInfo4 : ICreditCardInfo3
     {
         new string Number
@@ -320,7 +320,7 @@ namespace CreditCardLib
     /// The track data of a magnetic stripe card, with the dispatch ids of MagneticStripeCardClass.
     /// </summary>
     [Guid("B029292A-E876-4FD2-A93C-FE21BD669545")]
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IMagneticStripeCard
     {

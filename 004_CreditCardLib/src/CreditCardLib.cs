@@ -5,11 +5,11 @@ namespace CreditCardLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// ClassInterface 0 means no class interface is generated, so callers reach the object only
+    /// ClassInterfaceType.None means no class interface is generated, so callers reach the object only
     /// through the listed interfaces. ComImport with extern members means every call goes to the
     /// registered native component with this GUID. The class holds no managed state.
     /// </summary>
-    [ClassInterface(((short) 0)), Guid("57849332-F662-4c99-9E45-8E81F014BCEB"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("57849332-F662-4c99-9E45-8E81F014BCEB"), ComImport]
     public class CreditCardInfoClass : ICreditCardInfo, CreditCardInfo, ICreditCardInfo2, ICreditCardInfo3, ICreditCardInfo4
     {
         /// <summary>
@@ -272,7 +272,7 @@ namespace CreditCardLib
     /// All card records cross this boundary as IDispatch. The object passed in should be one
     /// returned by CreateCardInfo, since the component reads it through its own interfaces.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("5DE746A2-CA8A-45E9-939E-812C5449D27F"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5DE746A2-CA8A-45E9-939E-812C5449D27F"), ComImport]
     public interface ICreditCard
     {
         [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -297,7 +297,7 @@ namespace CreditCardLib
     /// DispIds 50 to 0x35 must stay equal across all four interfaces because late-bound callers
     /// dispatch by these numbers.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("F421D0BF-F41A-4403-B4A0-E9E1E7DE4645"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F421D0BF-F41A-4403-B4A0-E9E1E7DE4645"), ComImport]
     public interface ICreditCard2 : ICreditCard
     {
         [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -330,7 +330,7 @@ namespace CreditCardLib
     /// Repeats all ICreditCard2 members in the same order before the three notification methods, so
     /// its vtable starts with the ICreditCard2 layout.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("B21932C0-2FE9-4202-8381-AC6A85A5A3F3"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B21932C0-2FE9-4202-8381-AC6A85A5A3F3"), ComImport]
     public interface ICreditCard3 : ICreditCard2
     {
         [return: MarshalAs(UnmanagedType.IDispatch)]
@@ -368,13 +368,13 @@ namespace CreditCardLib
     }
 
     /// <summary>
-    /// TypeLibType 4160 marks a dual interface that can also be called through IDispatch. Each
+    /// TypeLibType FDual | FDispatchable marks a dual interface that can also be called through IDispatch. Each
     /// derived interface repeats every base member with "new" because COM interop builds the vtable
     /// only from members declared in the interface itself. Keep the members in this order and keep
     /// their DispIds: reordering them, or dropping a repeated member, moves every later slot and
     /// calls the wrong native method.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("80C447C5-56AE-42D4-8181-5D4157F81A37"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("80C447C5-56AE-42D4-8181-5D4157F81A37"), ComImport]
     public interface ICreditCard4 : ICreditCard3
     {
         [return: MarshalAs(UnmanagedType.IDispatch)]

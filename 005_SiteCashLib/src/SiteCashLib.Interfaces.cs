@@ -8,7 +8,7 @@ namespace SiteCashLib
   /// The first interface of the chain. ISiteCash5 repeats every member it takes over, so this one
   /// declares nothing of its own that SiteCashClass implements.
   /// </summary>
-  [ComImport, TypeLibType((short) 0x1040), Guid("E0DFD569-4E65-4460-AEFF-A02CBDF47D37")]
+  [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E0DFD569-4E65-4460-AEFF-A02CBDF47D37")]
   public interface ISiteCash4
   {
   }
@@ -17,7 +17,7 @@ namespace SiteCashLib
   /// The interface that SiteCashClass implements. Like ISiteCash6 to ISiteCash8 it repeats the
   /// full ISiteCash8 list in the same order, so every slot stays where it was.
   /// </summary>
-  [ComImport, Guid("6496ECEB-1576-4782-895D-ECEC6FB41CAD"), TypeLibType((short) 0x1040)]
+  [ComImport, Guid("6496ECEB-1576-4782-895D-ECEC6FB41CAD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface ISiteCash9 : ISiteCash8
   {
     [DispId(200), MethodImpl(MethodImplOptions.InternalCall)]
@@ -91,7 +91,7 @@ namespace PluginBaseLib
   /// The kiosk's plug-in interface, with the plug-in members of SiteCashClass as the class writes
   /// them: plain methods, the property accessors included.
   /// </summary>
-  [ComImport, Guid("678D0D5F-130E-4531-AA5A-A8840B7FF673"), TypeLibType((short) 0x1040)]
+  [ComImport, Guid("678D0D5F-130E-4531-AA5A-A8840B7FF673"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IPluginBase
   {
     void Initialize([In, MarshalAs(UnmanagedType.BStr)] string pVal, [In, MarshalAs(UnmanagedType.IDispatch)] object pSiteKiosk, [In] int LangCode);

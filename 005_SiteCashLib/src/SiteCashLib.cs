@@ -5,10 +5,10 @@ namespace SiteCashLib
   using System.Runtime.InteropServices;
 
   /// <summary>
-  /// TypeLibType 0x1040 combines FDual (0x40) and FDispatchable (0x1000). Callers can therefore
+  /// TypeLibType combines FDual and FDispatchable. Callers can therefore
   /// bind through the vtable or late through IDispatch by DispId.
   /// </summary>
-  [ComImport, TypeLibType((short) 0x1040), Guid("01DD16D4-D456-48E3-B5D7-C0F2D99F0E6E")]
+  [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("01DD16D4-D456-48E3-B5D7-C0F2D99F0E6E")]
   public interface ISiteCash5 : ISiteCash4
   {
     /// <summary>
@@ -63,7 +63,7 @@ namespace SiteCashLib
   /// takes its vtable only from the members it declares, in declaration order. Inherited methods
   /// must be redeclared first with identical order and signatures, or calls land in the wrong slot.
   /// </summary>
-  [ComImport, Guid("91E35EB4-652E-488E-9BA7-0B57888B1C08"), TypeLibType((short) 0x1040)]
+  [ComImport, Guid("91E35EB4-652E-488E-9BA7-0B57888B1C08"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface ISiteCash6 : ISiteCash5
   {
     [DispId(200), MethodImpl(MethodImplOptions.InternalCall)]
@@ -100,7 +100,7 @@ namespace SiteCashLib
   /// ISiteCash7 repeats the ISiteCash6 set unchanged and then appends its own methods. Any new
   /// member can only go after the existing ones.
   /// </summary>
-  [ComImport, Guid("C6052E3D-D87F-4C93-8613-742A24460C46"), TypeLibType((short) 0x1040)]
+  [ComImport, Guid("C6052E3D-D87F-4C93-8613-742A24460C46"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface ISiteCash7 : ISiteCash6
   {
     [MethodImpl(MethodImplOptions.InternalCall), DispId(200)]
@@ -154,7 +154,7 @@ namespace SiteCashLib
   /// ISiteCash8 keeps the full ISiteCash7 list in the same order. CheckChange2 and ShowRuntimeMenu
   /// come only after GetCoinImageFilename, so ISiteCash7 slots stay where they were.
   /// </summary>
-  [ComImport, Guid("BF3915A7-E0C5-4D4C-9410-290A67749167"), TypeLibType((short) 0x1040)]
+  [ComImport, Guid("BF3915A7-E0C5-4D4C-9410-290A67749167"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface ISiteCash8 : ISiteCash7
   {
     [DispId(200), MethodImpl(MethodImplOptions.InternalCall)]
