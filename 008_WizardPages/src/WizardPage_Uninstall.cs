@@ -98,7 +98,7 @@ namespace WizardPages
                 else
                 {
                     CheckBox lk_Chk = new CheckBox();
-                    lk_Chk.CheckedChanged += new System.EventHandler(lk_OptionalChk_CheckedChanged);
+                    lk_Chk.CheckedChanged += new System.EventHandler(OptionalChk_CheckedChanged);
                     lk_Chk.Text = string.Format(Ressources.Language.UninstallOptional, lk_File.Caption);
                     lk_Chk.Top = (li_Counter++) * lk_Chk.Height + 2;
                     lk_Chk.Left = 5;
@@ -128,7 +128,7 @@ namespace WizardPages
             return true;
         }
 
-        private void lk_OptionalChk_CheckedChanged(object sender, System.EventArgs e)
+        private void OptionalChk_CheckedChanged(object sender, System.EventArgs e)
         {
             // The delete-all option is re-enabled first and then cleared and disabled if any
             // optional package is unchecked, so logs and settings can only be deleted when every
@@ -174,7 +174,7 @@ namespace WizardPages
                 return false;
             }
 
-            bool lb_LeaveComponentsTraySomething = false;
+            bool lb_LeaveSomeComponentsInstalled = false;
 
             foreach (KeyValuePair<string, CheckBox> lk_Var in mk_OptionalChkList)
             {
@@ -183,7 +183,7 @@ namespace WizardPages
                     // A kept package is stored under its bare file name with "0", not under the
                     // "Deinstall" key.
                     mk_Wizard.SavedValues[lk_Var.Key] = "0";
-                    lb_LeaveComponentsTraySomething = true;
+                    lb_LeaveSomeComponentsInstalled = true;
                 }
 
                 if (lk_Var.Value.Checked)
@@ -203,7 +203,7 @@ namespace WizardPages
                 mk_Wizard.SavedValues.Add("DeleteAll", ms_DeleteFolders);
             }
 
-            if (lb_LeaveComponentsTraySomething)
+            if (lb_LeaveSomeComponentsInstalled)
             {
                 mk_Wizard.SavedValues[@"LeaveSomeComponentsInstalled"] = "1";
             }

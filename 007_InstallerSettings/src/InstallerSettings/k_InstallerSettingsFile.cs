@@ -171,8 +171,8 @@ namespace InstallerSettings
         /// <summary>
         /// Rollback the corresponding file.
         /// </summary>
-        /// <param name="lb_Deinstalling">True if deinstalling a file.</param>
-        public abstract void Rollback(bool lb_Deinstalling);
+        /// <param name="ab_Deinstalling">True if deinstalling a file.</param>
+        public abstract void Rollback(bool ab_Deinstalling);
 
         /// <summary>
         /// Import from shell32.dll to get access to the GetSpecialFolderPath method.

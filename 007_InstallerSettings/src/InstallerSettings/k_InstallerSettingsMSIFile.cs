@@ -40,8 +40,8 @@ namespace InstallerSettings
         /// <summary>
         /// Removes the package: msiexec /x.
         /// </summary>
-        /// <param name="lb_Deinstalling">True if deinstalling a file.</param>
-        public override void Rollback(bool lb_Deinstalling)
+        /// <param name="ab_Deinstalling">True if deinstalling a file.</param>
+        public override void Rollback(bool ab_Deinstalling)
         {
             RunWindowsInstaller(String.Format("/x \"{0}\" /qn", FileName));
         }
