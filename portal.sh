@@ -1,13 +1,13 @@
 #!/usr/bin/env bash
-# Starts the portal: builds, lays out the site folder (003_part/site's markup and settings, 003_part/src's
-# code files, 001's assembly with 006 and the stand-ins in bin/), and runs nginx in front of
+# Starts the portal: builds, lays out the site folder (Portal/site's markup and settings, Portal/src's
+# code files, CysaTra's assembly with compaypal and the stand-ins in bin/), and runs nginx in front of
 # fastcgi-mono-server4, with the PayPal stand-in beside it.
 #   bash portal.sh [--port 8080] [--listen 127.0.0.1] [--data FILE] [--paypal-port 8099] [--gateway IP]
 #                  [--config FILE] [--out DIR] [--no-build] [--detach]
 #   bash portal.sh --stop [--out DIR]
 # The login page is then at http://127.0.0.1:PORT/Login.aspx. --data names the access server
-# stand-in's data file (default: the sample 003_part/site/App_Data/SiteCafe.xml), --config the portal's
-# configuration (default: the sample 003_part/NePaGa/Config/Config/SCNepagaClientComConfig.config).
+# stand-in's data file (default: the sample Portal/site/App_Data/SiteCafe.xml), --config the portal's
+# configuration (default: the sample Portal/NePaGa/Config/Config/SCNepagaClientComConfig.config).
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)
 PORT=8080; LISTEN=127.0.0.1; DATA=""; CONFIG=""; PAYPAL_PORT=8099; GATEWAY=127.0.0.1; OUT="$ROOT/out/portal"; BUILD=1; DETACH=0; STOP=0
@@ -42,14 +42,14 @@ fi
 stop
 SITE="$OUT/site"
 rm -rf "$OUT"; mkdir -p "$SITE/bin" "$SITE/Scripts" "$OUT/registry/LocalMachine/software/dralevio/sitecafe" "$OUT/tmp"
-cp -r "$ROOT/003_part/site/." "$SITE/"
-for f in "$ROOT"/003_part/src/*.aspx.cs; do
+cp -r "$ROOT/Portal/site/." "$SITE/"
+for f in "$ROOT"/Portal/src/*.aspx.cs; do
     case "$(basename "$f")" in
         Default.aspx.cs) cp "$f" "$SITE/Scripts/" ;;
         *) cp "$f" "$SITE/" ;;
     esac
 done
-cp "$ROOT"/001_CysaTra/bin/Release/*.dll "$ROOT"/002_part/bin/Release/FreeSites.dll "$SITE/bin/"
+cp "$ROOT"/CysaTra/bin/Release/*.dll "$ROOT"/FreeSites/bin/Release/FreeSites.dll "$SITE/bin/"
 echo '<configuration><dllmap dll="e_sqlite3" target="libsqlite3.so.0"/></configuration>' > "$SITE/bin/System.Data.SQLite.dll.config"
 # Global's inet_addr from Ws2_32.dll (the free sites' block list) is libc's, with the same signature.
 echo '<configuration><dllmap dll="Ws2_32.dll" target="libc.so.6"/></configuration>' > "$SITE/bin/CysaTra.dll.config"
@@ -61,7 +61,7 @@ sed -i -e "s#key=\"NPGDrv.GatewayIP\" value=\"[^\"]*\"#key=\"NPGDrv.GatewayIP\" 
        -e "s#key=\"com.paypal.www.PayPalSvc\" value=\"[^\"]*\"#key=\"com.paypal.www.PayPalSvc\" value=\"http://127.0.0.1:$PAYPAL_PORT/\"#" "$SITE/web.config"
 
 # k_Config and k_Database read the install folder from the registry value NePaGaInstallDir.
-cp -r "$ROOT/003_part/NePaGa" "$OUT/NePaGa"
+cp -r "$ROOT/Portal/NePaGa" "$OUT/NePaGa"
 [ -n "$CONFIG" ] && cp "$CONFIG" "$OUT/NePaGa/Config/Config/SCNepagaClientComConfig.config"
 printf '<values>\n<value name="NePaGaInstallDir"\ntype="string">%s</value>\n</values>\n' "$OUT/NePaGa" \
     > "$OUT/registry/LocalMachine/software/dralevio/sitecafe/values.xml"

@@ -49,7 +49,7 @@ namespace Portal.Tests
         protected string EditedConfig(string as_Old, string as_New)
         {
             string ls_Config = Path.Combine(ms_Out, "edited.config");
-            File.WriteAllText(ls_Config, File.ReadAllText(Path.Combine(ms_Root, "003_part", "NePaGa", "Config", "Config", "SCNepagaClientComConfig.config"))
+            File.WriteAllText(ls_Config, File.ReadAllText(Path.Combine(ms_Root, "Portal", "NePaGa", "Config", "Config", "SCNepagaClientComConfig.config"))
                 .Replace(as_Old, as_New));
             return "--config " + ls_Config;
         }
