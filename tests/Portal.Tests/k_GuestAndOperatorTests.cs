@@ -9,10 +9,10 @@ using Xunit;
 namespace Portal.Tests
 {
     /// <summary>
-    /// The portal's other jobs, as a guest, a PayPal buyer and the operator do them.
+    /// What guests, a PayPal buyer and the operator do at the portal, beside the code login.
     /// </summary>
     [Collection("Portal")]
-    public class k_PortalJobsTests
+    public class k_GuestAndOperatorTests
     {
         private const string ms_FreeBtn = "ctl00$MainContent$LoginBox$ctl01";
         private const string ms_UserBtn = "ctl00$MainContent$LoginBox$ctl02";
@@ -23,7 +23,7 @@ namespace Portal.Tests
         private const string ms_AmountEdt = "ctl00$MainContent$LoginBox$ctl08";
         private readonly k_Portal mk_Portal;
 
-        public k_PortalJobsTests(k_Portal ak_Portal)
+        public k_GuestAndOperatorTests(k_Portal ak_Portal)
         {
             mk_Portal = ak_Portal;
         }
